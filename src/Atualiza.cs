@@ -195,7 +195,7 @@ namespace Atualiza {
                 if (!baseDir.EndsWith(Path.DirectorySeparatorChar.ToString())) {
                     baseDir += Path.DirectorySeparatorChar;
                 }
-                var caminho = Path.GetFullPath(string.Format("{0}{1}", AppDomain.CurrentDomain.BaseDirectory, relativo));
+                var caminho = Path.GetFullPath(string.Format("{0}{1}", baseDir, relativo));
                 return caminho.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase) ? caminho : null;
             } catch (Exception) {
                 return null;
