@@ -28,10 +28,12 @@ namespace Tests {
             File.WriteAllText("config.xml", "<?xml version=\"1.0\" encoding=\"utf-8\"?><config>" + conteudo + "</config>");
         }
 
-        static Form Formulario() {
+        static Form Mostrar() {
             var projeto = typeof(WindowsApplication1.Atualiza).Assembly.GetType("WindowsApplication1.My.MyProject");
             var forms = projeto.GetProperty("Forms", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            return (Form)forms.GetType().GetProperty("Atualiza").GetValue(forms);
+            var form = (Form)forms.GetType().GetProperty("Atualiza").GetValue(forms);
+            form.Show();
+            return form;
         }
 
         static System.Windows.Forms.Timer Timer1(Form form) {
@@ -41,25 +43,20 @@ namespace Tests {
         [Fact]
         public void AbreAUrlEAtualizaNoIntervalo() {
             Configurar("<url>about:blank</url><intervalo>2.5</intervalo>");
-            System.Windows.Forms.Timer timer = null;
-            Janelas.Rodar(() => {
-                var form = Formulario();
-                form.Show();
-                timer = Timer1(form);
-                Assert.True(timer.Enabled);
-                Assert.Equal(2500, timer.Interval);
-                return form;
-            }, form => { });
+            var ligado = false;
+            var intervalo = 0;
+            Janelas.Rodar(Mostrar, form => {
+                ligado = Timer1(form).Enabled;
+                intervalo = Timer1(form).Interval;
+            });
+            Assert.True(ligado);
+            Assert.Equal(2500, intervalo);
         }
 
         [Fact]
         public void AtualizacaoLeOConfigDeNovoEFalhaSemUrl() {
             Configurar("<url>about:blank</url><intervalo>0.2</intervalo>");
-            var erro = Assert.ThrowsAny<Exception>(() => Janelas.Rodar(() => {
-                var form = Formulario();
-                form.Show();
-                return form;
-            }, form => {
+            var erro = Assert.ThrowsAny<Exception>(() => Janelas.Rodar(Mostrar, form => {
                 Configurar("<intervalo>0.2</intervalo>");
                 Thread.Sleep(2000);
             }));
@@ -71,11 +68,7 @@ namespace Tests {
         public void IntervaloGrandeDemaisFalha() {
             // 3,000,000 s is 3e9 ms, past int.MaxValue.
             Configurar("<url>about:blank</url><intervalo>3000000</intervalo>");
-            var erro = Assert.ThrowsAny<Exception>(() => Janelas.Rodar(() => {
-                var form = Formulario();
-                form.Show();
-                return form;
-            }, form => { }));
+            var erro = Assert.ThrowsAny<Exception>(() => Janelas.Rodar(Mostrar, form => { }));
             Assert.IsType<OverflowException>(erro.InnerException);
         }
     }
