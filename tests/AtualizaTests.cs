@@ -61,8 +61,8 @@ namespace Tests {
             });
             servico.ErrorDataReceived += (s, e) => { lock (this) { pedidos += e.Data + "\n"; } };
             servico.BeginErrorReadLine();
-            // Under the test host Mono reads no config file for the settings (it has no entry
-            // assembly), so the setting is pointed at the stand-in here.
+            // Under the test host, which has no entry assembly, Mono's settings keep the code's
+            // default even with the section in Tests.dll.config: the setting is pointed here.
             var configuracao = typeof(global::Atualiza.Atualiza).Assembly.GetType("Atualiza.Properties.Settings");
             var padrao = (System.Configuration.SettingsBase)configuracao.GetProperty("Default").GetValue(null);
             padrao["Atualiza_wsCaixa_wsDadosCaixa"] = servico.StandardOutput.ReadLine();
