@@ -50,8 +50,9 @@ namespace Atualiza {
         private bool VerificaPermissaoPasta() {
             DirectoryInfo dInfo = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             DirectorySecurity dSecurity = dInfo.GetAccessControl();
-            var accessList = dSecurity.GetAccessRules(VerificaProcessoCaixaAberto(), true, typeof(NTAccount));
-            return accessList.OfType<FileSystemAccessRule>().Any(x => x.FileSystemRights.HasFlag(FileSystemRights.FullControl) && x.AccessControlType == AccessControlType.Allow);
+            WindowsIdentity identity = WindowsIdentity.GetCurrent();
+            var accessList = dSecurity.GetAccessRules(true, true, typeof(SecurityIdentifier));
+            return accessList.OfType<FileSystemAccessRule>().Any(x => (x.IdentityReference.Equals(identity.User) || identity.Groups.Contains(x.IdentityReference)) && x.FileSystemRights.HasFlag(FileSystemRights.FullControl) && x.AccessControlType == AccessControlType.Allow);
         }
 
         private bool VerificaProcessoCaixaAberto() {
