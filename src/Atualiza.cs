@@ -129,10 +129,13 @@ namespace Atualiza {
             }
 
             long atualizado = 0;
+            bool falhou = false;
             arquivos.ForAll(x => {
-                if (this.IsDisposed) { return; }
+                if (this.IsDisposed || falhou) { return; }
                 if (!BaixarArquivo(repo.BaseUrl, x)) {
                     lock (LockFail) {
+                        if (falhou) { return; }
+                        falhou = true;
                         this.Invoke((Action)(() => {
                             MessageBox.Show("Não foi possível realizar o download do arquivo " + x.Path, "Atualização", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             Application.Exit();
@@ -141,14 +144,16 @@ namespace Atualiza {
                     return;
                 }
                 Interlocked.Increment(ref atualizado);
-                if (this.IsDisposed) { return; }
-                this.Invoke((Action)(() => {
-                    pbAtualiza.Value = (int)(Interlocked.Read(ref atualizado) * 100 / toUpdate);
-                    lbStatus.Text = string.Format("Atualizando sistema... {0}%", pbAtualiza.Value);
-                }));
+                lock (LockFail) {
+                    if (this.IsDisposed || falhou) { return; }
+                    this.Invoke((Action)(() => {
+                        pbAtualiza.Value = (int)(Interlocked.Read(ref atualizado) * 100 / toUpdate);
+                        lbStatus.Text = string.Format("Atualizando sistema... {0}%", pbAtualiza.Value);
+                    }));
+                }
             });
 
-            if (this.IsDisposed) { return; }
+            if (this.IsDisposed || falhou) { return; }
             File.WriteAllText("Caixa5.exe.update", codigoVersao.ToString());
             this.Invoke((Action)(() => {
                 MessageBox.Show("Atualização realizada com sucesso!", "Atualização", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

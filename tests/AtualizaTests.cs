@@ -125,7 +125,9 @@ namespace Tests {
             Assert.Equal(3, pedidos.Split('\n').Count(linha => linha.Contains("GET /files/teste-atualiza/bloqueado.cfg")));
             var log = File.ReadAllText(Directory.GetFiles(NoPrograma("Log"), "log-*-error.log").Single());
             Assert.Contains("Não foi possível realizar o download do arquivo teste-atualiza/bloqueado.cfg após 3 tentativas!", log);
-            Assert.Contains("Atualização", avisos);
+            // Only the failure's message box: no success after it and no version marker.
+            Assert.Equal(new[] { "Atualização" }, avisos);
+            Assert.False(File.Exists("Caixa5.exe.update"));
         }
 
         [Fact]
