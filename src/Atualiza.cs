@@ -173,15 +173,16 @@ namespace Atualiza {
             Exception ex = null;
             for (int i = 0; i < 3; i++) {
                 try {
-                    WebClient cliente = new WebClient();
-                    var parentDir = Directory.GetParent(fileTarget).FullName;
-                    if (!Directory.Exists(parentDir)) {
-                        Directory.CreateDirectory(parentDir);
+                    using (WebClient cliente = new WebClient()) {
+                        var parentDir = Directory.GetParent(fileTarget).FullName;
+                        if (!Directory.Exists(parentDir)) {
+                            Directory.CreateDirectory(parentDir);
+                        }
+
+                        cliente.DownloadFile(url, fileTarget);
+
+                        return true;
                     }
-
-                    cliente.DownloadFile(url, fileTarget);
-
-                    return true;
                 } catch (Exception _ex) {
                     ex = _ex;
                 }
