@@ -11,7 +11,7 @@ namespace WindowsApplication1
         public Atualiza()
         {
 
-            Shown += Form1_Shown;
+            Shown += Atualiza_Shown;
             InitializeComponent();
 
         }
@@ -33,7 +33,7 @@ namespace WindowsApplication1
 
         }
 
-        private void Form1_Shown(object sender, System.EventArgs e)
+        private void Atualiza_Shown(object sender, System.EventArgs e)
         {
             
 
