@@ -28,7 +28,7 @@ namespace WindowsApplication1
             // Obter a URL do XML
             var urlConsulta = from t in doc.Descendants("url") select t.Value;
             // First throws when config.xml has no url element.
-            WebBrowser1.Navigate(urlConsulta.First()); ;
+            WebBrowser1.Navigate(urlConsulta.First());
         
 
         }
@@ -48,7 +48,7 @@ namespace WindowsApplication1
             var intervaloConsulta = from t in doc.Descendants("intervalo") select t.Value;
 
             // Navega o webbrowser para a URL
-            WebBrowser1.Navigate(urlConsulta.First()); ;
+            WebBrowser1.Navigate(urlConsulta.First());
             Timer1.Enabled = true;
             var interval = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(intervaloConsulta.First());
             // Seconds become milliseconds, e.g. 2.5 gives 2500; checked makes an oversized value
