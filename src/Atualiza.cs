@@ -23,9 +23,7 @@ namespace Atualiza {
                 pbAtualiza.Maximum = 100;
                 pbAtualiza.Minimum = 0;
                 pbAtualiza.Step = 1;
-                Thread threadAtualiza;
-                threadAtualiza = new Thread(ExecutaAtualizacao);
-                threadAtualiza.Start();
+                new Thread(ExecutaAtualizacao).Start();
             }
         }
 
@@ -60,12 +58,8 @@ namespace Atualiza {
         }
 
         private bool RequisitarPermissaoAltoNivel() {
-            WindowsIdentity identity;
-            identity = WindowsIdentity.GetCurrent();
-
-            WindowsPrincipal principal;
-            principal = new WindowsPrincipal(identity);
-
+            WindowsIdentity identity = WindowsIdentity.GetCurrent();
+            WindowsPrincipal principal = new WindowsPrincipal(identity);
             return principal.IsInRole(WindowsBuiltInRole.Administrator) == false;
         }
         private void ExecutaAtualizacao() {
