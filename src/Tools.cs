@@ -29,7 +29,7 @@ namespace Atualiza {
             var now = DateTime.Now;
             var checkFile = string.Format("{0}\\Log\\log-{1}{2}.log", AppDomain.CurrentDomain.BaseDirectory, now.ToString("yyyy-MM-dd"), error ? "-error" : string.Empty);
             var processId = Process.GetCurrentProcess().Id;
-            var logLine = $"[{now.ToString("HH:mm:ss.ffffff")}] [P:{processId}, U:{-1}, C:{-1}] [{stNomeLog}]: {stDescricaoLog}\n";
+            var logLine = $"[{now.ToString("HH:mm:ss.ffffff")}] [P:{processId}, U:-1, C:-1] [{stNomeLog}]: {stDescricaoLog}\n";
             if (File.Exists(checkFile)) {
                 File.AppendAllText(checkFile, logLine);
             } else {
